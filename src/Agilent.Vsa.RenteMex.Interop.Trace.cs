@@ -10,7 +10,7 @@ namespace RenteMex
 	/// lists have to stay in step.
 	/// </summary>
 	[ComImport, Guid("06546F3A-318A-11D4-A419-001083029AA3"), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface Trace___v0
+	public interface Trace
 	{
 		/// <summary>
 		/// The result is a late-bound IDispatch with no static type, so callers need a cast or

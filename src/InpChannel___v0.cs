@@ -5,7 +5,7 @@ namespace RenteMex
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("06546F86-318A-11D4-A419-001083029AA3"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface InpChannel___v0
+    public interface InpChannel
     {
         /// <summary>
         /// Parent is returned as a bare IDispatch object, so callers must cast it or call it

@@ -444,9 +444,9 @@ namespace RenteMex
    [ComImport]
    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
    [Guid("06546F0D-318A-11D4-A419-001083029AA3")]
-   public interface Average___v0
+   public interface Average
    {
-      // Interface: Average___v0
+      // Interface: Average
       
       [DispId(0x68030007)]
       object Parent
@@ -540,7 +540,7 @@ namespace RenteMex
    }
    
    /// <summary>
-   /// Same members and DispIds as Average___v0 under its own Guid; edits to one should be mirrored
+   /// Same members and DispIds as Average under its own Guid; edits to one should be mirrored
    /// in the other.
    /// </summary>
    [ComImport]

@@ -9,7 +9,7 @@ namespace RenteMex
     /// breaks early-bound calls.
     /// </summary>
     [ComImport, Guid("06546F25-318A-11D4-A419-001083029AA3"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface License___v0
+    public interface License
     {
         [DispId(0x68030007)]
         object Parent

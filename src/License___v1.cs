@@ -5,7 +5,7 @@ namespace RenteMex
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// This has the same members and DispIds as License___v0 under a new Guid. Keep both in step so
+    /// This has the same members and DispIds as License under a new Guid. Keep both in step so
     /// late-bound calls agree.
     /// </summary>
     [ComImport, Guid("BD888420-2B34-449D-A36C-03A58859931C"), TypeLibType(TypeLibTypeFlags.FHidden)]

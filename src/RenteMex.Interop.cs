@@ -10,7 +10,7 @@ namespace RenteMex
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.Guid("06546F72-318A-11D4-A419-001083029AA3")]
-    public interface Measurement___v0
+    public interface Measurement
     {
 
         [System.Runtime.InteropServices.DispId(1745027096)]
@@ -227,7 +227,7 @@ namespace RenteMex
     }
 
     /// <summary>
-    /// This carries the same members, order and DispIds as Measurement___v0 and differs only in its
+    /// This carries the same members, order and DispIds as Measurement and differs only in its
     /// Guid. Each interface must keep its own Guid, since QueryInterface picks the native interface
     /// by that identifier. Any change to one member list has to match the native interface with
     /// that Guid, not the other declaration.

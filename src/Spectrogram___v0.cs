@@ -9,7 +9,7 @@ namespace RenteMex
     /// must stay fixed.
     /// </summary>
     [ComImport, Guid("79e02967-fa3d-4741-9e6a-560d96fc00aa"), TypeLibType((short) 0x10)]
-    public interface Spectrogram___v0
+    public interface Spectrogram
     {
         [DispId(0x68030013)]
         object Parent { [DispId(0x68030013), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.IDispatch)] get;
