@@ -471,11 +471,28 @@ namespace RenteMex
         void RecallFile([In, MarshalAs(UnmanagedType.BStr)] string sFileName, [In, MarshalAs(UnmanagedType.BStr)] string sFmt);
     }
 
+    [ComImport, Guid("06546F67-318A-11D4-A419-001083029AA3")]
+    public interface DataReg : _DataReg
+    {
+    }
+
     [ComImport, Guid("06546F69-318A-11D4-A419-001083029AA3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _DataRegs
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60070007)]
         void RemoveAll();
+    }
+
+    [ComImport, Guid("06546F69-318A-11D4-A419-001083029AA3")]
+    public interface DataRegs : _DataRegs
+    {
+        [DispId(0)]
+        DataReg this[[In] short Index]
+        {
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 
 

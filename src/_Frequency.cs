@@ -28,4 +28,9 @@ namespace RenteMex {
         [DispId(1745027073)]
         double get_BandStop([In] short iBand);
     }
+
+    [Guid("06546F04-318A-11D4-A419-001083029AA3")]
+    [ComImport]
+    public interface Frequency : _Frequency {
+    }
 }

@@ -91,4 +91,9 @@ namespace RenteMex {
         [DispId(1610809488)]
         void SetAddressesMultiChan([In, MarshalAs(UnmanagedType.Struct)] object vAdc, [In, MarshalAs(UnmanagedType.Struct)] object vCnv, [In, MarshalAs(UnmanagedType.Struct)] object vInp, [In, MarshalAs(UnmanagedType.BStr)] string sSource);
     }
+
+    [Guid("828221CB-B06C-467E-A272-ACD047A86C66")]
+    [ComImport]
+    public interface Hardware : _Hardware {
+    }
 }

@@ -103,4 +103,9 @@ namespace RenteMex {
         [DispId(1610809380)]
         void SetAddressesMultiChan([In][Out][MarshalAs(UnmanagedType.Struct)] ref object vAdc, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object vCvt, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object vInp, [In, MarshalAs(UnmanagedType.BStr)] string sSource = "");
     }
+
+    [Guid("ADC249FD-D357-4A83-8B1A-86E4B63BEC71")]
+    [ComImport]
+    public interface HardwareProfile : _HardwareProfile {
+    }
 }

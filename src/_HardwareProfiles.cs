@@ -27,4 +27,9 @@ namespace RenteMex {
         [return: MarshalAs(UnmanagedType.Interface)]
         HardwareProfile NewProfile([In][Out][MarshalAs(UnmanagedType.BStr)] ref string sName, [In][Out][MarshalAs(UnmanagedType.Interface)][Optional][IDispatchConstant] ref HardwareProfile oCopyFrom);
     }
+
+    [Guid("E5380A61-F86E-4BE4-A296-6498DB83DA38")]
+    [ComImport]
+    public interface HardwareProfiles : _HardwareProfiles {
+    }
 }

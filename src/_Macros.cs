@@ -49,4 +49,10 @@ namespace RenteMex
 
         #endregion Interface Methods
     }
+
+    [ComImport()]
+    [Guid("06546F23-318A-11D4-A419-001083029AA3")]
+    public interface Macros : _Macros
+    {
+    }
 }

@@ -41,4 +41,10 @@ namespace RenteMex
 
         #endregion Interface Methods
     }
+
+    [ComImport()]
+    [Guid("06546F12-318A-11D4-A419-001083029AA3")]
+    public interface MathFuncs : _MathFuncs
+    {
+    }
 }

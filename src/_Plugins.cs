@@ -26,4 +26,10 @@ namespace RenteMex
 
         #endregion Interface Methods
     }
+
+    [ComImport()]
+    [Guid("E6C72C20-84DC-4EC9-A237-EE3BBEB44413")]
+    public interface Plugins : _Plugins
+    {
+    }
 }

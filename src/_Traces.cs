@@ -23,4 +23,17 @@ namespace RenteMex
 
         #endregion Interface Methods
     }
+
+    [ComImport()]
+    [Guid("06546F32-318A-11D4-A419-001083029AA3")]
+    public interface Traces : _Traces
+    {
+        [DispId(0)]
+        Trace this[[In] short Index]
+        {
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
 }
