@@ -404,7 +404,7 @@ namespace RenteMex {
   [GuidAttribute("06546F28-318A-11D4-A419-001083029AA3")]
   [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
   [ComImport()]
-  public interface Display___v0 {
+  public interface Display {
     
     /// <summary>
     ///[DispId(1745027082)] Parent()
@@ -731,6 +731,14 @@ namespace RenteMex {
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     [DispId(1610809351)]
     public virtual extern void RemoveAll();
+    [DispId(0)]
+    public virtual extern DataReg this[[In] short Index]
+    {
+      [DispId(0)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      get;
+    }
   }
 
   /// <summary>
@@ -855,6 +863,90 @@ namespace RenteMex {
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     [DispId(1610809380)]
     public virtual extern void DefaultMapUserColor();
+
+    [DispId(1745027082)]
+    public virtual extern object Parent
+    {
+      [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
+      [DispId(1745027082)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: MarshalAsAttribute(UnmanagedType.IDispatch)]
+      get;
+    }
+
+    [DispId(1745027081)]
+    public virtual extern Traces Traces
+    {
+      [DispId(1745027081)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [return: MarshalAsAttribute(UnmanagedType.Interface)]
+      get;
+    }
+
+    [DispId(1745027080)]
+    public virtual extern bool MenuVisible
+    {
+      [DispId(1745027080)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(1745027080)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+
+    [DispId(1745027079)]
+    public virtual extern bool StatusVisible
+    {
+      [DispId(1745027079)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(1745027079)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+
+    [IndexerNameAttribute("Color")]
+    [DispId(1745027078)]
+    public virtual extern int this[[In()] VsaColorIndex iInx, [In()] short iTrc]
+    {
+      [DispId(1745027078)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(1745027078)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+
+    [DispId(1745027076)]
+    public virtual extern short ColorCount
+    {
+      [DispId(1745027076)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+
+    [DispId(1745027097)]
+    public virtual extern short MapUserColorMaxCount
+    {
+      [DispId(1745027097)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+    }
+
+    [DispId(1745027096)]
+    public virtual extern short MapUserColorCount
+    {
+      [DispId(1745027096)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(1745027096)]
+      [MethodImplAttribute(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
   }
 
   /// <summary>

@@ -97,6 +97,16 @@ namespace RenteMex
         public virtual extern bool get_IfInternalEnable([In] short iChan);
         [DispId(0x68030015), TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_IfInternalEnable([In] short iChan, [In] bool p1);
+        [DispId(0x68030008)]
+        public virtual extern object Parent { [DispId(0x68030008), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(0x68030005)]
+        public virtual extern bool CrtnEnable { [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [IndexerName("Gain"), DispId(0x68030004)]
+        public virtual extern double this[[In] short iChan] { [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x68030001)]
+        public virtual extern bool RfExtEnable { [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x68030000)]
+        public virtual extern string RfExtFile { [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 
     /// <summary>
@@ -105,7 +115,7 @@ namespace RenteMex
     /// QueryInterface fails.
     /// </summary>
     [ComImport, TypeLibType((short) 0x10), Guid("06546F30-318A-11D4-A419-001083029AA3")]
-    public interface Calibration___v0
+    public interface Calibration
     {
         /// <summary>
         /// The parent is returned as a raw IDispatch, so callers must late-bind or cast it

@@ -34,5 +34,17 @@ namespace RenteMex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x68030009)]
         public virtual extern bool get_OptionAnyEnable([In] VsaLicOption eOpt);
+        [DispId(0x68030007)]
+        public virtual extern object Parent { [DispId(0x68030007), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(0x68030006)]
+        public virtual extern short Level { [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [DispId(0x68030005)]
+        public virtual extern string LevelName { [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x68030004)]
+        public virtual extern short OptionCount { [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [IndexerName("OptionEnable"), DispId(0x68030003)]
+        public virtual extern bool this[[In] VsaLicOption eOpt] { [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [DispId(0x68030002)]
+        public virtual extern string Key { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

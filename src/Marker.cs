@@ -281,6 +281,114 @@ namespace RenteMex
       [MethodImplAttribute (MethodImplOptions.InternalCall)]
       [DispId(1610809427)]
       public virtual extern void Suspend ();
+
+      [DispId(1745027096)]
+      public virtual extern object Parent
+      {
+          [DispId(1745027096)]
+          [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [return: MarshalAs(UnmanagedType.IDispatch)]
+          get;
+      }
+
+      [DispId(1745027094)]
+      public virtual extern Hardware Hardware
+      {
+          [DispId(1745027094)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [return: MarshalAs(UnmanagedType.Interface)]
+          get;
+      }
+
+      [DispId(1745027093)]
+      public virtual extern Calibration Calibration
+      {
+          [DispId(1745027093)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [return: MarshalAs(UnmanagedType.Interface)]
+          get;
+      }
+
+      [DispId(1745027092)]
+      public virtual extern DataRegs DataRegs
+      {
+          [DispId(1745027092)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [return: MarshalAs(UnmanagedType.Interface)]
+          get;
+      }
+
+      [DispId(1745027091)]
+      public virtual extern Frequency Frequency
+      {
+          [DispId(1745027091)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [return: MarshalAs(UnmanagedType.Interface)]
+          get;
+      }
+
+      [DispId(1745027090)]
+      public virtual extern Average Average
+      {
+          [DispId(1745027090)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [return: MarshalAs(UnmanagedType.Interface)]
+          get;
+      }
+
+      [DispId(1745027089)]
+      public virtual extern Inputs Inputs
+      {
+          [DispId(1745027089)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [return: MarshalAs(UnmanagedType.Interface)]
+          get;
+      }
+
+      [DispId(1745027088)]
+      public virtual extern Status Status
+      {
+          [DispId(1745027088)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [return: MarshalAs(UnmanagedType.Interface)]
+          get;
+      }
+
+      [IndexerName("DataInfo")]
+      [DispId(1745027087)]
+      public virtual extern object this[[MarshalAs(UnmanagedType.BStr)] string sDataName, [MarshalAs(UnmanagedType.BStr)] string sInfoName]
+      {
+          [DispId(1745027087)]
+          [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [return: MarshalAs(UnmanagedType.Struct)]
+          get;
+      }
+
+      [DispId(1745027074)]
+      public virtual extern bool Continuous
+      {
+          [DispId(1745027074)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          get;
+          [DispId(1745027074)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [param: In]
+          set;
+      }
+
+      [DispId(1745027072)]
+      public virtual extern bool UpdateEnable
+      {
+          [DispId(1745027072)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          get;
+          [DispId(1745027072)]
+          [MethodImplAttribute (MethodImplOptions.InternalCall)]
+          [param: In]
+          set;
+      }
 	}
 	#endregion
 }

@@ -99,5 +99,51 @@ namespace RenteMex
     [MethodImplAttribute (MethodImplOptions.InternalCall)]
     [DispId(1610809353)]
     public virtual extern void Remove ();
+    [DispId(1745027076)]
+    public virtual extern object Parent
+    {
+        [DispId(1745027076)]
+        [TypeLibFunc (TypeLibFuncFlags.FHidden)]
+        [MethodImplAttribute (MethodImplOptions.InternalCall)]
+        [return : MarshalAs (UnmanagedType.IDispatch)]
+        get;
+    }
+    [DispId(1745027074)]
+    public virtual extern string Text
+    {
+        [DispId(1745027074)]
+        [MethodImplAttribute (MethodImplOptions.InternalCall)]
+        [return : MarshalAs (UnmanagedType.BStr)]
+        get;
+        [DispId(1745027074)]
+        [MethodImplAttribute (MethodImplOptions.InternalCall)]
+        [param : In]
+        [param : MarshalAs (UnmanagedType.BStr)]
+        set;
+    }
+    [DispId(1745027072)]
+    public virtual extern string Name
+    {
+        [DispId(1745027072)]
+        [MethodImplAttribute (MethodImplOptions.InternalCall)]
+        [return : MarshalAs (UnmanagedType.BStr)]
+        get;
+        [DispId(1745027072)]
+        [MethodImplAttribute (MethodImplOptions.InternalCall)]
+        [param : In]
+        [param : MarshalAs (UnmanagedType.BStr)]
+        set;
+    }
+    [DispId(1745027082)]
+    public virtual extern bool IsShared
+    {
+        [DispId(1745027082)]
+        [MethodImplAttribute (MethodImplOptions.InternalCall)]
+        get;
+        [DispId(1745027082)]
+        [MethodImplAttribute (MethodImplOptions.InternalCall)]
+        [param : In]
+        set;
+    }
 	}
 }

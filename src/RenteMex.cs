@@ -13,7 +13,7 @@ namespace RenteMex
 	[ComImport]
 	[Guid("C707F8F0-E92A-41DE-B40F-608296D2706D")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface MacroRun2___v0
+	public interface MacroRun2
 	{
 		/// <summary>
 		/// Wait time in milliseconds, as an int.
@@ -67,7 +67,7 @@ namespace RenteMex
 	[ComImport]
 	[Guid("06546F21-318A-11D4-A419-001083029AA3")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface Macro___v0
+	public interface Macro
 	{
 		/// <summary>
 		/// Macro text travels as a BSTR in both directions.
@@ -204,9 +204,340 @@ namespace RenteMex
 		[DispId(1610809395)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void MoveTo([In] VsaMkrMove eMove);
+		[DispId(1745027105)]
+		public virtual extern object Parent
+		{
+			[DispId(1745027105)]
+			[TypeLibFunc (TypeLibFuncFlags.FHidden)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return : MarshalAs (UnmanagedType.IDispatch)]
+			get;
+		}
+		[DispId(1745027102)]
+		public virtual extern bool OffsetVisible
+		{
+			[DispId(1745027102)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027102)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027101)]
+		public virtual extern bool Visible
+		{
+			[DispId(1745027101)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027101)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027100)]
+		public virtual extern bool Couple
+		{
+			[DispId(1745027100)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027100)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027099)]
+		public virtual extern int Point
+		{
+			[DispId(1745027099)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027099)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027097)]
+		public virtual extern string ValueUnit
+		{
+			[DispId(1745027097)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return : MarshalAs (UnmanagedType.BStr)]
+			get;
+		}
+		[DispId(1745027096)]
+		public virtual extern double Value
+		{
+			[DispId(1745027096)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027096)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027094)]
+		public virtual extern double X
+		{
+			[DispId(1745027094)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027093)]
+		public virtual extern double Y
+		{
+			[DispId(1745027093)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027092)]
+		public virtual extern double OffsetX
+		{
+			[DispId(1745027092)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027092)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027091)]
+		public virtual extern double OffsetY
+		{
+			[DispId(1745027091)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027091)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027090)]
+		public virtual extern bool FreqCount
+		{
+			[DispId(1745027090)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027090)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027088)]
+		public virtual extern double FreqCountResult
+		{
+			[DispId(1745027088)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027087)]
+		public virtual extern bool PeakTrack
+		{
+			[DispId(1745027087)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027087)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027086)]
+		public virtual extern double BandPowerResult
+		{
+			[DispId(1745027086)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027085)]
+		public virtual extern string BandPowerResultUnit
+		{
+			[DispId(1745027085)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return : MarshalAs (UnmanagedType.BStr)]
+			get;
+		}
+		[DispId(1745027082)]
+		public virtual extern bool BandPower
+		{
+			[DispId(1745027082)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027082)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027080)]
+		public virtual extern VsaMkrBndPwrCalc BandPowerCalc
+		{
+			[DispId(1745027080)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027080)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027079)]
+		public virtual extern double BandPowerLeft
+		{
+			[DispId(1745027079)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027079)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027078)]
+		public virtual extern double BandPowerRight
+		{
+			[DispId(1745027078)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027078)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027072)]
+		public virtual extern VsaMkrPolar PolarFormat
+		{
+			[DispId(1745027072)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027072)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027142)]
+		public virtual extern double BandPowerResultQ
+		{
+			[DispId(1745027142)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027132)]
+		public virtual extern int TraceSelect
+		{
+			[DispId(1745027132)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027132)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027127)]
+		public virtual extern bool TraceSelectVisible
+		{
+			[DispId(1745027127)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027127)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027126)]
+		public virtual extern int CodeChannel
+		{
+			[DispId(1745027126)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027125)]
+		public virtual extern double SymbolRate
+		{
+			[DispId(1745027125)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027124)]
+		public virtual extern VsaMkrIQBranch IQBranch
+		{
+			[DispId(1745027124)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027161)]
+		public virtual extern double Z
+		{
+			[DispId(1745027161)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027161)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027160)]
+		public virtual extern string ZUnit
+		{
+			[DispId(1745027160)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return : MarshalAs (UnmanagedType.BStr)]
+			get;
+		}
+		[DispId(1745027159)]
+		public virtual extern double YAverage
+		{
+			[DispId(1745027159)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027158)]
+		public virtual extern double OffsetZ
+		{
+			[DispId(1745027158)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027158)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027180)]
+		public virtual extern string Slot
+		{
+			[DispId(1745027180)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return : MarshalAs (UnmanagedType.BStr)]
+			get;
+		}
+		[DispId(1745027179)]
+		public virtual extern double OffsetTraceTime
+		{
+			[DispId(1745027179)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027179)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
+		[DispId(1745027167)]
+		public virtual extern double TraceTime
+		{
+			[DispId(1745027167)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(1745027206)]
+		public virtual extern bool OffsetDeltaVisible
+		{
+			[DispId(1745027206)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(1745027206)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param : In]
+			set;
+		}
 	}
 	/// <summary>
-	/// Coclass mirror of MacroRun2___v0, with the same members and DispIds.
+	/// Coclass mirror of MacroRun2, with the same members and DispIds.
 	/// </summary>
 	[Guid("7F69AC01-6517-4D43-A57A-A1954E6010F7")]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -222,7 +553,7 @@ namespace RenteMex
 		public virtual extern void VsaDoEvents();
 
 		/// <summary>
-		/// Same DispIds as MacroRun2___v0; a call on either binding goes to the same dispatch
+		/// Same DispIds as MacroRun2; a call on either binding goes to the same dispatch
 		/// member, so the two signatures must stay matched.
 		/// </summary>
 		[DispId(1610809346)]

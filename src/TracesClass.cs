@@ -24,5 +24,14 @@ namespace RenteMex
         [DispId(1610809380)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void CopyMarkersToClipboard();
+
+        [DispId(0)]
+        public virtual extern Trace this[[In] short Index]
+        {
+            [DispId(0)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 }
