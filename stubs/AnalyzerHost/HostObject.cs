@@ -52,7 +52,7 @@ namespace AnalyzerHost
 
         public string TypeName { get; set; }
 
-        public bool CanCastTo(Type fromType, object o) => fromType.IsInterface;
+        public bool CanCastTo(Type fromType, object o) => fromType.IsInterface && fromType.Assembly == typeof(RenteMex.Application).Assembly;
 
         public override IMessage Invoke(IMessage msg)
         {
@@ -71,7 +71,8 @@ namespace AnalyzerHost
 
         object Answer(MethodInfo method, object[] args)
         {
-            var dispId = method.GetCustomAttribute<DispIdAttribute>()?.Value ?? 0;
+            // IEnumerable.GetEnumerator carries no DispId; COM interop maps it to DISPID_NEWENUM (-4).
+            var dispId = method.GetCustomAttribute<DispIdAttribute>()?.Value ?? (method.Name == "GetEnumerator" ? -4 : 0);
             if (method.Name.StartsWith("set_"))
             {
                 values[Key(dispId, args.Take(args.Length - 1))] = args.Last();
