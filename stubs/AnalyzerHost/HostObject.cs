@@ -95,7 +95,7 @@ namespace AnalyzerHost
             else if (method.Name == "Remove")
                 parent?.items.RemoveAll(item => ReferenceEquals(item, proxy));
             else if (method.Name == "SaveFile")
-                File.WriteAllLines((string)args[0], values.Where(v => v.Value is string || v.Value.GetType().IsPrimitive || v.Value is Enum)
+                File.WriteAllLines((string)args[0], values.Where(v => v.Value is string || v.Value is Enum || v.Value?.GetType().IsPrimitive == true)
                     .Select(v => v.Key + "\t" + v.Value.GetType().AssemblyQualifiedName + "\t" + Text(v.Value)));
             else if (method.Name == "RecallFile")
                 foreach (var field in File.ReadAllLines((string)args[0]).Select(line => line.Split('\t')))
