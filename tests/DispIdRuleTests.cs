@@ -37,5 +37,23 @@ namespace RenteMex.Tests
             }
             Assert.Empty(faults);
         }
+
+        [Fact]
+        public void VersionsOfOneInterfaceGiveEachMemberOneSlot()
+        {
+            var types = typeof(Application).Assembly.GetTypes();
+            var faults = new List<string>();
+            foreach (var version in types.Where(t => t.IsInterface && t.Name.Contains("___v")))
+            {
+                var current = types.SingleOrDefault(t => t.Name == version.Name.Substring(0, version.Name.IndexOf("___v")));
+                foreach (var method in current == null ? new MethodInfo[0] : version.GetMethods(Declared))
+                {
+                    var same = current.GetMethod(method.Name, ParameterTypes(method).ToArray());
+                    if (same != null && Marshal.GetComSlotForMethodInfo(same) != Marshal.GetComSlotForMethodInfo(method))
+                        faults.Add(version.Name + "." + method.Name);
+                }
+            }
+            Assert.Empty(faults);
+        }
     }
 }
