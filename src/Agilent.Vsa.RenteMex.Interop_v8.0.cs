@@ -90,15 +90,15 @@ namespace RenteMex
         [DispId(0x68030016), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_ExtConstChanEnable([In] short iChan, [In] bool p1);
         /// <summary>
-        /// TypeLibFunc(0x40) is the hidden flag, so browsers and IntelliSense over the type library
+        /// TypeLibFunc marks it hidden, so browsers and IntelliSense over the type library
         /// omit this member, but it can still be called.
         /// </summary>
-        [DispId(0x68030015), SpecialName, TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030015), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_IfInternalEnable([In] short iChan);
-        [DispId(0x68030015), TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030015), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_IfInternalEnable([In] short iChan, [In] bool p1);
         [DispId(0x68030008)]
-        public virtual extern object Parent { [DispId(0x68030008), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        public virtual extern object Parent { [DispId(0x68030008), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [DispId(0x68030005)]
         public virtual extern bool CrtnEnable { [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [IndexerName("Gain"), DispId(0x68030004)]
@@ -110,11 +110,11 @@ namespace RenteMex
     }
 
     /// <summary>
-    /// TypeLibType 0x10 marks the interface hidden in the type library. Its GUID differs from the
+    /// TypeLibType marks the interface hidden in the type library. Its GUID differs from the
     /// class GUID only in the first field, and both must stay exactly as registered or
     /// QueryInterface fails.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10), Guid("06546F30-318A-11D4-A419-001083029AA3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("06546F30-318A-11D4-A419-001083029AA3")]
     public interface Calibration
     {
         /// <summary>
@@ -122,7 +122,7 @@ namespace RenteMex
         /// themselves.
         /// </summary>
         [DispId(0x68030008)]
-        object Parent { [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        object Parent { [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         /// <summary>
         /// Member order in a ComImport interface sets its vtable layout. Moving, adding or removing
         /// a member shifts every later slot and calls the wrong native method.
@@ -204,9 +204,9 @@ namespace RenteMex
         /// <summary>
         /// Hidden here as on the class. Both declarations must keep the same DispId and signature.
         /// </summary>
-        [DispId(0x68030015), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [DispId(0x68030015), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         bool get_IfInternalEnable([In] short iChan);
-        [DispId(0x68030015), TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030015), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         void set_IfInternalEnable([In] short iChan, [In] bool p1);
     }
 }

@@ -6,20 +6,20 @@ namespace RenteMex
     using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
-    /// COM interop view of one display marker. TypeLibType 16 is the dual flag, so members can be
+    /// COM interop view of one display marker. It is a dual interface, so members can be
     /// reached through IDispatch by DispId as well as through the vtable. ComImport interfaces are
     /// bound by slot position, so members must not be reordered, added in between or removed, or
     /// calls will land on the wrong native method.
     /// </summary>
-    [ComImport, Guid("06546F35-318A-11D4-A419-001083029AA3"), TypeLibType((short)16)]
+    [ComImport, Guid("06546F35-318A-11D4-A419-001083029AA3"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface Marker___v0
     {
         /// <summary>
         /// The parent comes back as a plain IDispatch, so callers must cast it or use late binding
-        /// to reach its members. TypeLibFunc 0x40 marks this member hidden in the type library.
+        /// to reach its members. TypeLibFunc marks this member hidden in the type library.
         /// </summary>
         [DispId(0x68030021)]
-        object Parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [TypeLibFunc((short)0x40), DispId(0x68030021)] get; }
+        object Parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030021)] get; }
         /// <summary>
         /// In every read-write property the getter is declared before the setter, as in the other
         /// versions. That order fixes the vtable slots and has to stay as it is.

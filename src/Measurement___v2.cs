@@ -8,15 +8,15 @@ namespace RenteMex
     /// COM interface matched by GUID; the runtime binds each member by its DispId, so renaming a
     /// member is harmless but changing a DispId or reordering breaks the call.
     /// </summary>
-    [Guid("af3c6541-3027-455d-b576-3ceb07143eb2"), ComImport, TypeLibType((short) 0x10)]
+    [Guid("af3c6541-3027-455d-b576-3ceb07143eb2"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface Measurement___v2
     {
         /// <summary>
-        /// TypeLibFunc 0x40 marks the member hidden in the type library; the getter still works and
+        /// TypeLibFunc marks the member hidden in the type library; the getter still works and
         /// hands back a bare IDispatch, so callers must late-bind or cast it themselves.
         /// </summary>
         [DispId(0x68030018)]
-        object Parent { [DispId(0x68030018), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.IDispatch)] get;
+        object Parent { [DispId(0x68030018), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.IDispatch)] get;
         }
 
         [DispId(0x68030016)]
@@ -45,38 +45,38 @@ namespace RenteMex
         /// name and returns a VARIANT, so the boxed type depends on what the server puts in it.
         /// </summary>
         [DispId(0x6803000f), IndexerName("DataInfo")]
-        object this[[In, MarshalAs(UnmanagedType.BStr)] string sDataName, [In, MarshalAs(UnmanagedType.BStr)] string sInfoName] { [DispId(0x6803000f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.Struct)] get;
+        object this[[In, MarshalAs(UnmanagedType.BStr)] string sDataName, [In, MarshalAs(UnmanagedType.BStr)] string sInfoName] { [DispId(0x6803000f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.Struct)] get;
         }
 
         /// <summary>
         /// Accessor methods keep the get_ and set_ names because these members take a data-name
         /// argument and cannot be plain C# properties.
         /// </summary>
-        [DispId(0x6803000e), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x6803000e), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         double get_DataXStart([In, MarshalAs(UnmanagedType.BStr)] string sDataName);
-        [DispId(0x6803000d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(0x6803000d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         double get_DataXDelta([In, MarshalAs(UnmanagedType.BStr)] string sDataName);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x6803000c)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6803000c)]
         VsaTrcDataStatus get_DataStatus([In, MarshalAs(UnmanagedType.BStr)] string sDataName);
-        [DispId(0x6803000b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(0x6803000b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_DataActive([In, MarshalAs(UnmanagedType.BStr)] string sDataName);
         /// <summary>
         /// Getter and setter for DataForceActive share DispId 0x6803000a; they are one
         /// parameterized COM property, so both ids must stay equal.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x6803000a)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6803000a)]
         bool get_DataForceActive([In, MarshalAs(UnmanagedType.BStr)] string sDataName);
-        [DispId(0x6803000a), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x6803000a), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_DataForceActive([In, MarshalAs(UnmanagedType.BStr)] string sDataName, [In] bool p1);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x68030009)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030009)]
         bool get_DataComplex([In, MarshalAs(UnmanagedType.BStr)] string sDataName);
-        [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int get_DataPoints([In, MarshalAs(UnmanagedType.BStr)] string sDataName);
         /// <summary>
         /// vType is passed straight to the server as a short and selects the shape of the returned
         /// VARIANT; the result has to be cast by the caller.
         /// </summary>
-        [DispId(0x68030007), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x68030007), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object get_Data([In, MarshalAs(UnmanagedType.BStr)] string sDataName, [In] short vType);
 

@@ -8,7 +8,7 @@ namespace RenteMex
     /// Coclass wrapper; its extern methods reuse the DispIds of Spectrogram, and each must
     /// keep the interface's id or calls through the class resolve to the wrong member.
     /// </summary>
-    [ComImport, Guid("A593C97A-2E53-4D6D-B302-0B6D42950604"), ClassInterface((short) 0)]
+    [ComImport, Guid("A593C97A-2E53-4D6D-B302-0B6D42950604"), ClassInterface(ClassInterfaceType.None)]
     public class SpectrogramClass : _Spectrogram, Spectrogram
     {
         [DispId(0x6803000e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -35,7 +35,7 @@ namespace RenteMex
         [DispId(0x68030031), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int get_ScansDuration([In] int iFirstScan, [In] double dDuration);
         [DispId(0x68030013)]
-        public virtual extern object Parent { [DispId(0x68030013), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        public virtual extern object Parent { [DispId(0x68030013), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [DispId(0x68030011)]
         public virtual extern bool Visible { [DispId(0x68030011), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(0x68030011), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
         [DispId(0x68030010)]

@@ -8,11 +8,11 @@ namespace RenteMex
     /// Interface matched to the server by GUID; members bind by DispId, so the ids, not the names,
     /// must stay fixed.
     /// </summary>
-    [ComImport, Guid("79e02967-fa3d-4741-9e6a-560d96fc00aa"), TypeLibType((short) 0x10)]
+    [ComImport, Guid("79e02967-fa3d-4741-9e6a-560d96fc00aa"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface Spectrogram
     {
         [DispId(0x68030013)]
-        object Parent { [DispId(0x68030013), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.IDispatch)] get;
+        object Parent { [DispId(0x68030013), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.IDispatch)] get;
         }
 
         [DispId(0x68030011)]

@@ -8,7 +8,7 @@ namespace RenteMex {
     /// exactly or late-bound calls reach the wrong member.
     /// </summary>
     [Guid("06546F04-318A-11D4-A419-001083029AA3")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Frequency {
         [DispId(1610809393)]

@@ -8,14 +8,14 @@ namespace RenteMex {
     /// library.
     /// </summary>
     [Guid("828221CB-B06C-467E-A272-ACD047A86C66")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Hardware {
         /// <summary>
-        /// TypeLibFunc(64) marks this member hidden in the type library; the result comes back as a
+        /// TypeLibFunc marks this member hidden in the type library; the result comes back as a
         /// raw IUnknown.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027084)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         object get_RoleHw([In] VsaHwType eHw, [In] short iChan = 1);
@@ -74,11 +74,11 @@ namespace RenteMex {
         /// <summary>
         /// Hidden property; get and set share DispId 1745027133.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027133)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_CurrentProfile();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027133)]
         void set_CurrentProfile([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(1745027165)]

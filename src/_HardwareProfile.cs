@@ -7,7 +7,7 @@ namespace RenteMex {
     /// COM import for one saved hardware profile; DispIds must stay in sync with the type library.
     /// </summary>
     [Guid("ADC249FD-D357-4A83-8B1A-86E4B63BEC71")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _HardwareProfile {
         [DispId(1745027088)]
@@ -59,11 +59,11 @@ namespace RenteMex {
         /// Hidden Parent getter returns IDispatch while the setter takes a typed HardwareProfiles
         /// reference; both use one DispId.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027076)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_Parent();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027076)]
         void set_Parent([In][Out][MarshalAs(UnmanagedType.Interface)] ref HardwareProfiles p0);
         /// <summary>

@@ -9,7 +9,7 @@ namespace RenteMex {
     /// Collection of profiles; deriving from IEnumerable lets foreach walk it.
     /// </summary>
     [Guid("E5380A61-F86E-4BE4-A296-6498DB83DA38")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _HardwareProfiles : IEnumerable {
         /// <summary>

@@ -7,7 +7,7 @@ namespace RenteMex {
     /// COM callback interface for window subclassing.
     /// </summary>
     [Guid("AF237ECD-958F-4DC4-BA90-A03D4A2B0C95")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _ISubclass {
         /// <summary>

@@ -4,7 +4,7 @@ namespace RenteMex {
     using System.Runtime.InteropServices.CustomMarshalers;
 
     [Guid("F9F11DC1-4CB4-48FF-9637-1AA0A2E195D7")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _InpChannel {
         /// <summary>

@@ -9,7 +9,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("2EFA53F7-E2A9-40C6-8BFC-E74B5141B61C")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _License
     {
         #region Interface Methods
@@ -22,11 +22,11 @@ namespace RenteMex
         [DispId(1745027072)]
         string get_OptionName(VsaLicOption eOpt);
         /// <summary>
-        /// TypeLibFunc 64 marks the method as hidden in the type library, so object browsers and
+        /// TypeLibFunc marks the method as hidden in the type library, so object browsers and
         /// IntelliSense do not list it, although callers can still invoke it.
         /// </summary>
         [DispId(1610809352)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void KeyTo(int nValue, int nValue2, [MarshalAs(UnmanagedType.BStr)] string sValue);
         /// <summary>
         /// The get_ prefix and the 0x68xxxxxx DispId range mark this as an indexed property getter

@@ -9,7 +9,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("006F9E58-A394-42F3-A658-2D41FB6D7F7C")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Macro
     {
         #region Interface Methods

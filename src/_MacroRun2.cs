@@ -10,7 +10,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("7FACABFA-6FA6-4C54-BA94-355722B3B820")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _MacroRun2
     {
         #region Interface Methods

@@ -10,7 +10,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("06546F23-318A-11D4-A419-001083029AA3")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Macros
        : System.Collections.IEnumerable
     {
@@ -30,7 +30,7 @@ namespace RenteMex
         /// IEnumerator so that foreach works on the collection.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         /// <summary>
@@ -43,7 +43,7 @@ namespace RenteMex
         /// The result is a VARIANT whose shape is not fixed by this signature.
         /// </summary>
         [DispId(1745027072)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object get_EnumList([MarshalAs(UnmanagedType.BStr), In] string sEnum);
 

@@ -9,7 +9,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("BA2069D6-DF15-4ABF-A2F9-60AB564C6EE3")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Marker
     {
         #region Interface Methods

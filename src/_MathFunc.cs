@@ -9,7 +9,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("35166C27-059A-41E9-BCBD-9E06060C9EBD")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _MathFunc
     {
         #region Interface Methods

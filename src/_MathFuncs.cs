@@ -10,7 +10,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("06546F12-318A-11D4-A419-001083029AA3")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _MathFuncs
        : System.Collections.IEnumerable
     {
@@ -29,7 +29,7 @@ namespace RenteMex
         /// IEnumerable.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         /// <summary>

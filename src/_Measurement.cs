@@ -9,7 +9,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("10FB6C7E-9CAB-4BD1-B5CC-882C02E57C33")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Measurement
     {
         #region Interface Methods
@@ -18,38 +18,38 @@ namespace RenteMex
         /// on the COM side.
         /// </summary>
         [DispId(1745027086)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         double get_DataXStart([MarshalAs(UnmanagedType.BStr), In] string sDataName);
         [DispId(1745027085)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         double get_DataXDelta([MarshalAs(UnmanagedType.BStr), In] string sDataName);
         [DispId(1745027084)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         VsaTrcDataStatus get_DataStatus([MarshalAs(UnmanagedType.BStr), In] string sDataName);
         [DispId(1745027083)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_DataActive([MarshalAs(UnmanagedType.BStr), In] string sDataName);
         [DispId(1745027082)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_DataForceActive([MarshalAs(UnmanagedType.BStr), In] string sDataName);
         /// <summary>
         /// Shares DispId 1745027082 with get_DataForceActive because COM property get and put use
         /// the same DISPID; keep the two in step.
         /// </summary>
         [DispId(1745027082)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_DataForceActive([MarshalAs(UnmanagedType.BStr), In] string sDataName, bool p1);
         [DispId(1745027081)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_DataComplex([MarshalAs(UnmanagedType.BStr), In] string sDataName);
         [DispId(1745027080)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int get_DataPoints([MarshalAs(UnmanagedType.BStr), In] string sDataName);
         /// <summary>
         /// The returned VARIANT's element form is chosen by vType.
         /// </summary>
         [DispId(1745027079)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object get_Data([MarshalAs(UnmanagedType.BStr), In] string sDataName, short vType);
         /// <summary>

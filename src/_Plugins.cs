@@ -10,7 +10,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("E6C72C20-84DC-4EC9-A237-EE3BBEB44413")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Plugins
        : System.Collections.IEnumerable
     {
@@ -20,7 +20,7 @@ namespace RenteMex
         /// DISPID_NEWENUM, not by index.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 

@@ -9,7 +9,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("BF577532-F72A-4770-9B05-8B31EE143623")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Spectrogram
     {
         #region Interface Methods

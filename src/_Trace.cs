@@ -9,7 +9,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("BF3793FF-DF4F-4CB9-9AA0-2562D0D8F996")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Trace
     {
         #region Interface Methods

@@ -9,7 +9,7 @@ namespace RenteMex
     
     [ComImport()]
     [Guid("06546F32-318A-11D4-A419-001083029AA3")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Traces
     {
         #region Interface Methods
